@@ -1,0 +1,16 @@
+using UnityEngine;
+
+public class fps_rate : MonoBehaviour
+{
+    private void Awake()
+    {
+        // Set in Awake so the cap applies before the first frame.
+        Application.targetFrameRate = 60;
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        
+    }
+}

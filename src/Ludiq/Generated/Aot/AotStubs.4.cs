@@ -5,7 +5,7 @@ namespace Ludiq.Generated.Aot
     /// attribute, so no single stub is removed on its own.
     /// </summary>
     [UnityEngine.Scripting.PreserveAttribute]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Every stub has the same shape. It performs the operator directly, then builds the

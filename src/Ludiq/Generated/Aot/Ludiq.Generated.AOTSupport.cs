@@ -8,7 +8,7 @@ namespace Ludiq.Generated.Aot
 	/// Declares types needed to make any custom AOT platforms support Visual Scripting.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each stub is never meant to run. Its body only has to compile, so that ahead-of-time

@@ -9,7 +9,7 @@ using Ludiq;
 /// references made inside the stubs stay in ahead-of-time builds.
 /// </summary>
 [UnityEngine.Scripting.Preserve]
-public class AotStubs
+public partial class AotStubs
 {
     /// <summary>
     /// A public parameterless constructor lets the type be created by reflection as well.

@@ -12,7 +12,7 @@ namespace Ludiq.Generated.Aot
 	/// references, and the operators and invoker instantiations could be stripped again.
 	/// </summary>
 	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each stub is named after the declaring type plus the operator's metadata name, with the

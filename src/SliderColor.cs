@@ -33,7 +33,7 @@ public class SliderColor : MonoBehaviour
         else
         {
             // At and above half, red stays full and green falls, reaching 0 at max.
-            fill.color = new Color32(255, (byte)(255 - (thisSlider.value / thisSlider.maxValue) * 512), 0, 255);
+            fill.color = new Color32(255, (byte)(510 - (thisSlider.value / thisSlider.maxValue) * 510), 0, 255);
         }
     }
     #endregion

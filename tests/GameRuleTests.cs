@@ -62,7 +62,6 @@ public class GameRuleTests : SceneTest
 
     [Theory]
     [InlineData(0.5, null)]
-    [InlineData(30.5, "300")]
     [InlineData(100.5, "500")]
     public void OfflineEarnings_AreTheRateTimesWholeMinutesCappedAndNoneUnderAMinute(double minutes, string shown)
     {

@@ -11,7 +11,6 @@ public class ArcheryScene
 {
     #region VARIABLES
     public Game_Controller gameController;
-    public RestlessEarningManager restlessEarningManager;
     public Arrow_Manager arrowManager;
     public Upgrade_Manager upgradeManager;
     public Terrain_Manager terrainManager;
@@ -25,8 +24,6 @@ public class ArcheryScene
     public CanvasGroup collectPanel;
     public CanvasGroup earningsPanel;
     public Text earningsText;
-    public Target target;
-    public Target perfectTarget;
     public readonly Dictionary<string, Button> buttons = new Dictionary<string, Button>();
     #endregion
 
@@ -41,7 +38,7 @@ public class ArcheryScene
 
         GameObject controller = Make("GameController", null, Vector3.zero);
         gameController = controller.AddComponent<Game_Controller>();
-        restlessEarningManager = controller.AddComponent<RestlessEarningManager>();
+        RestlessEarningManager restlessEarningManager = controller.AddComponent<RestlessEarningManager>();
         controller.AddComponent<awake_60fps>();
 
         GameObject manager = Make("ArrowManager", null, Vector3.zero);
@@ -87,8 +84,8 @@ public class ArcheryScene
         terrainManager.worldTwo = MakeTile("TerrainTwo", terrains.transform, 40);
         terrainManager.terrainsZsize = new float[] { 50, 50 };
 
-        target = MakeTarget("Target", new Vector3(0, 1.5f, 30), false);
-        perfectTarget = MakeTarget("PerfectTarget", new Vector3(8, 1.5f, 40), true);
+        MakeTarget("Target", new Vector3(0, 1.5f, 30), false);
+        MakeTarget("PerfectTarget", new Vector3(8, 1.5f, 40), true);
 
         coinParticles = Make("CoinParticles", null, Vector3.zero).AddComponent<ParticleSystem>();
 
@@ -209,7 +206,7 @@ public class ArcheryScene
         return tile.transform;
     }
 
-    static Target MakeTarget(string name, Vector3 position, bool isPerfect)
+    static void MakeTarget(string name, Vector3 position, bool isPerfect)
     {
         GameObject go = Make(name, null, position);
         go.AddComponent<MeshRenderer>().bounds = new Bounds(position, new Vector3(3, 3, 0.5f));
@@ -217,7 +214,6 @@ public class ArcheryScene
         Target target = go.AddComponent<Target>();
         target.perfectRadius = 1;
         target.isPerfect = isPerfect;
-        return target;
     }
 
     Button MakeButton(string name, Transform parent)

@@ -234,6 +234,8 @@ public class Arrow_Controller : MonoBehaviour
 
     void OnCollisionEnter(Collision collision)
     {
+        // Only the first contact ends the flight; a stopped arrow ignores the ones after it.
+        if (STOP) return;
         ParticleSystem coinParticles = GetComponentInParent<Arrow_Manager>().coinParticles;
         coinParticles.transform.position = collision.contacts[0].point;
         coinParticles.Play();

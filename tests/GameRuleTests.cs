@@ -40,6 +40,7 @@ public class GameRuleTests : SceneTest
     {
         ArcheryScene scene = Launch();
         Transform first = scene.Arrow;
+        // Each later arrow hits the one stuck in the target before it, which must not end a round again.
         for (int round = 0; round < 3; round++)
         {
             Shoot(scene);

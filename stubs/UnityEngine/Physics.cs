@@ -67,13 +67,13 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// Sends the message to the enabled behaviours of the object.
+        /// Sends the message to the behaviours of the object, disabled ones too, as the engine does.
         /// </summary>
         static void SendAll(GameObject go, string methodName, object arg)
         {
             foreach (Component c in go.components.ToArray())
             {
-                if (c is MonoBehaviour b && b.enabled) b.Message(methodName, arg);
+                if (c is MonoBehaviour b) b.Message(methodName, arg);
             }
         }
     }

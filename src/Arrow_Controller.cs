@@ -98,6 +98,7 @@ public class Arrow_Controller : MonoBehaviour
                 pressedPos = Input.mousePosition;
                 releasePos = pressedPos;
                 clicked = true;
+                strength = 0;
             }
 
             // HOLDING THE SCREEN

@@ -55,8 +55,11 @@ public class GameRuleTests : SceneTest
         Assert.True(first.GetComponent<Arrow_Controller>().enabled);
         Assert.Same(first, scene.camera.GetComponent<Camera_Behavior>().target);
 
-        // The reused arrow takes input again.
+        // The reused arrow takes input again, and a tap without a pull does not shoot it.
         scene.buttons["Play"].onClick.Invoke();
+        EngineLoop.Press(new Vector3(540, 900, 0));
+        EngineLoop.Release(new Vector3(540, 900, 0));
+        Assert.Equal(0f, first.GetComponent<Rigidbody>().velocity.magnitude);
         Pull(200);
         Assert.Equal(-2f, first.position.z, 3);
     }

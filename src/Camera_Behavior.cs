@@ -77,7 +77,7 @@ public class Camera_Behavior : MonoBehaviour
         
         
         // Each step closes 5% of the remaining gap to 60.
-        while(thisCamera.fieldOfView != 60)
+        while(!Mathf.Approximately(thisCamera.fieldOfView, 60))
         {
             thisCamera.fieldOfView = Mathf.Lerp(thisCamera.fieldOfView, 60, 0.05f);
             yield return new WaitForSeconds(Time.deltaTime / 2);

@@ -96,9 +96,18 @@ public class GameJobTests : SceneTest
         Assert.False(scene.bowString.enabled);
 
         EngineLoop.Wait(0.5f);
-        Assert.True(scene.camera.fieldOfView > 70);
+        float widened = scene.camera.fieldOfView;
+        Assert.True(widened > 70);
         EngineLoop.Wait(5);
         Assert.Equal(60f, scene.camera.fieldOfView, 0);
+
+        // Once eased back, the zoom ends, so the next shot widens as far.
+        WaitUntil(() => Game_Controller.gameState == Game_Controller.GameState.COLLECTING);
+        scene.buttons["Collect"].onClick.Invoke();
+        EngineLoop.Wait(1);
+        Shoot(scene);
+        EngineLoop.Wait(0.5f);
+        Assert.Equal(widened, scene.camera.fieldOfView, 0);
     }
 
     [Fact]

@@ -85,7 +85,7 @@ public class Upgrade_Manager : MonoBehaviour
             arrowManager.transform.GetChild(i).GetComponent<Arrow_Controller>().strengthMultiplier = strengthBase + strengthLevel * strengthStep;
         }
 
-        restlessEarning = restlessBasePrice * restlessLevel / 6;
+        restlessEarning = restlessBasePrice * restlessLevel / 60;
     }
 
     void SaveValues()

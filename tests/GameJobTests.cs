@@ -254,6 +254,7 @@ public class GameJobTests : SceneTest
     [Fact]
     public void OfflineEarnings_FirstLaunchMarksTheGameAndALaterOnePaysTheMinutesAway()
     {
+        PlayerPrefs.SetInt("COINS", 120);
         ArcheryScene scene = Launch();
         Assert.Equal(5, PlayerPrefs.GetInt("FIRSTGAME"));
         Assert.Equal("", PlayerPrefs.GetString("EXITDATETIME"));
@@ -261,20 +262,21 @@ public class GameJobTests : SceneTest
         Assert.NotEqual("", PlayerPrefs.GetString("EXITDATETIME"));
         Assert.False(ArcheryScene.Visible(scene.earningsPanel));
 
-        PlayerPrefs.SetInt("RESTLESS", 1);
+        // Level 1 earns 1 coin a minute, after the purchase and after a relaunch alike.
+        scene.buttons["Restless"].onClick.Invoke();
         PlayerPrefs.SetString("EXITDATETIME", DateTime.Now.AddMinutes(-10.5).ToBinary().ToString());
         int coins = PlayerPrefs.GetInt("COINS");
         scene = Launch();
         EngineLoop.Wait(1.1f);
 
         Assert.True(ArcheryScene.Visible(scene.earningsPanel));
-        Assert.Equal("100", scene.earningsText.text);
+        Assert.Equal("10", scene.earningsText.text);
 
         scene.buttons["CollectEarnings"].onClick.Invoke();
 
         Assert.False(ArcheryScene.Visible(scene.earningsPanel));
-        Assert.Equal((coins + 100).ToString(), scene.gameController.coinsText.text);
-        Assert.Equal(coins + 100, PlayerPrefs.GetInt("COINS"));
+        Assert.Equal((coins + 10).ToString(), scene.gameController.coinsText.text);
+        Assert.Equal(coins + 10, PlayerPrefs.GetInt("COINS"));
     }
 
     [Fact]

@@ -66,7 +66,7 @@ public class GameRuleTests : SceneTest
 
     [Theory]
     [InlineData(0.5, null)]
-    [InlineData(100.5, "500")]
+    [InlineData(600.5, "500")]
     public void OfflineEarnings_AreTheRateTimesWholeMinutesCappedAndNoneUnderAMinute(double minutes, string shown)
     {
         PlayerPrefs.SetInt("FIRSTGAME", 5);

@@ -106,23 +106,19 @@ public class Arrow_Controller : MonoBehaviour
             {
                 releasePos = Input.mousePosition;
                 Vector3 newPos = transform.position;
-                float zOffset = 0;
                 // Dragging down pulls the arrow back. The clamp to 0..maxPull means dragging up
                 // never pushes it past its start.
-                float newZOffset = (pressedPos.y - releasePos.y) / pullMovementCoef;
-                newZOffset = Mathf.Clamp(newZOffset, 0, maxPull);
-                zOffset = newZOffset;
+                float zOffset = (pressedPos.y - releasePos.y) / pullMovementCoef;
+                zOffset = Mathf.Clamp(zOffset, 0, maxPull);
                 strength = zOffset * strengthMultiplier;
 
                 newPos.z = initialPos.z - zOffset;
                 transform.position = newPos;
 
 
-                float yRotation = 0;
-                float newYRotation = (pressedPos.x - releasePos.x) / angleCoef;
-                newYRotation = Mathf.Clamp(newYRotation, -maxAngle, maxAngle);
+                float yRotation = (pressedPos.x - releasePos.x) / angleCoef;
+                yRotation = Mathf.Clamp(yRotation, -maxAngle, maxAngle);
 
-                yRotation = newYRotation;
                 Vector3 angleToApply = transform.localEulerAngles;
                 // Adding 360 keeps the written angle positive; the rotation is the same.
                 angleToApply.y = yRotation + 360;
@@ -137,12 +133,12 @@ public class Arrow_Controller : MonoBehaviour
                 canAirControl = true;
                 clicked = false;
 
-                Vector3 newAngularVelocity = transform.localEulerAngles;
+                Vector3 launchAngle = transform.localEulerAngles;
                 // Launch pitch comes from strength: 1500 gives -15 degrees. It is limited to
                 // ±maxAngle/1.5, so maxAngle 30 allows ±20.
-                newAngularVelocity.x = -strength / 100;
-                newAngularVelocity.x = Mathf.Clamp(newAngularVelocity.x, -maxAngle / 1.5f, maxAngle / 1.5f);
-                transform.localEulerAngles = newAngularVelocity;
+                launchAngle.x = -strength / 100;
+                launchAngle.x = Mathf.Clamp(launchAngle.x, -maxAngle / 1.5f, maxAngle / 1.5f);
+                transform.localEulerAngles = launchAngle;
                 // The launch speed is set in local space, so the arrow flies along its aimed yaw
                 // and pitch and keeps its other local velocity components.
                 Vector3 local = transform.InverseTransformDirection(thisRigidbody.velocity);
@@ -169,14 +165,10 @@ public class Arrow_Controller : MonoBehaviour
                 {
                     releasePos = Input.mousePosition;
 
-                    float yRotation = 0;
                     // The sign is the reverse of the aiming phase, so the same drag turns the
                     // arrow the opposite way in flight.
-                    float newYRotation = -(pressedPos.x - releasePos.x) / angleCoef;
-                    newYRotation = Mathf.Clamp(newYRotation, -maxAngle, maxAngle);
-
-                    
-                    yRotation = newYRotation;
+                    float yRotation = -(pressedPos.x - releasePos.x) / angleCoef;
+                    yRotation = Mathf.Clamp(yRotation, -maxAngle, maxAngle);
 
                     float xAngle = thisRigidbody.velocity.y * tiltMultiplier;
 
@@ -188,15 +180,13 @@ public class Arrow_Controller : MonoBehaviour
 
                     Vector3 newVelocity = thisRigidbody.velocity;
                     // Sideways speed follows the steer angle directly: 10 degrees gives 20 on x.
-                    newVelocity.x = newYRotation * 2;
+                    newVelocity.x = yRotation * 2;
                     thisRigidbody.velocity = newVelocity;
                 }
 
-                float angle = 0;
-
                 // Pitch follows vertical speed and is limited to ±30 degrees. It replaces the x
                 // angle set while steering.
-                angle = -thisRigidbody.velocity.y * tiltMultiplier;
+                float angle = -thisRigidbody.velocity.y * tiltMultiplier;
                 angle = Mathf.Clamp(angle, -30, 30);
                 Vector3 newAngle = transform.eulerAngles;
                 newAngle.x = angle;

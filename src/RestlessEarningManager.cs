@@ -40,8 +40,7 @@ public class RestlessEarningManager : MonoBehaviour
         {
             // ToBinary and FromBinary keep the DateTimeKind, so the stored time compares against
             // DateTime.Now.
-            long temp = Convert.ToInt64(LoadExitTime());
-            exitDateTime = DateTime.FromBinary(temp);
+            exitDateTime = DateTime.FromBinary(Convert.ToInt64(LoadExitTime()));
 
             TimeSpan interval = backDateTime.Subtract(exitDateTime);
 

@@ -6,10 +6,6 @@ using UnityEngine;
 /// </summary>
 public class PlayerPrefsManager : MonoBehaviour
 {
-    public PlayerPrefsManager()
-    {
-    }
-
     public int LoadCoinsAmount()
     {
         return PlayerPrefs.GetInt("COINS");

@@ -3,7 +3,7 @@ using UnityEngine;
 namespace LanlerelAnimations
 {
     /// <summary>
-    /// Simple Class to change the Target for the ChangeTarget Camera
+    /// Simple Class to change the Target for the MFreeLookCamera
     /// </summary>
     public class ChangeTarget : MonoBehaviour
     {
